@@ -10,8 +10,8 @@ namespace WpfApplication1
     {
         string name;
         Point offset;
-        double cL;
-        double cT;
+        double canvasLeft;
+        double canvasTop;
         Visibility visibility;
 
         /// <summary>
@@ -41,14 +41,14 @@ namespace WpfApplication1
 
         public double CanvasLeft
         {
-            get { return cL; }
-            set { cL = value; }
+            get { return canvasLeft; }
+            set { canvasLeft = value; }
         }
 
         public double CanvasTop
         {
-            get { return cT; }
-            set { cT = value; }
+            get { return canvasTop; }
+            set { canvasTop = value; }
         }
 
         public Visibility Visibility
